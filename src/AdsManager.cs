@@ -1,0 +1,53 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class AdsManager : MonoBehaviour
+{
+    public bool boolInterstial;
+    public bool onceIncer;
+    public string adMobBannerID = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
+    public string adMobInterstitialID = "ca-app-pub-XXXXXXXXXXXXXXXX/YYYYYYYYYY";
+
+    void Start()
+    {
+        // Invoke finds the method by its string name, so renaming showChartboostInterstitial
+        // silently stops this three-second delayed call.
+        Invoke("showChartboostInterstitial", 3f);
+        showAdMobBaner();
+        boolInterstial = false;
+        // onceIncer is a serialized field, so this guard only skips the request if the value was
+        // already true in the Inspector.
+        if (!onceIncer)
+        {
+            onceIncer = true;
+            RequestInterstitial();
+        }
+    }
+    public void showAdMobBaner()
+    {
+        RequestBanner();
+    }
+    public void showAdMobIntertitial()
+    {
+        RequestInterstitial();
+    }
+    private void RequestBanner()
+    {
+        string adUnitId = adMobBannerID;
+    }
+    private void RequestInterstitial()
+    {
+        string adUnitId = adMobInterstitialID;
+    }
+    public void showChartboostInterstitial()
+    {
+
+    }
+    public void showChartboostRewardedVideo()
+    {
+
+    }
+    void Update()
+    {
+
+    }
+}
