@@ -33,18 +33,20 @@ public class AdsManager : MonoBehaviour
     private void RequestBanner()
     {
         string adUnitId = adMobBannerID;
+        new BannerView(adUnitId).LoadAd();
     }
     private void RequestInterstitial()
     {
         string adUnitId = adMobInterstitialID;
+        new InterstitialAd(adUnitId).LoadAd();
     }
     public void showChartboostInterstitial()
     {
-
+        Chartboost.showInterstitial();
     }
     public void showChartboostRewardedVideo()
     {
-
+        Chartboost.showRewardedVideo();
     }
     void Update()
     {
