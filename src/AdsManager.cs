@@ -32,13 +32,11 @@ public class AdsManager : MonoBehaviour
     }
     private void RequestBanner()
     {
-        string adUnitId = adMobBannerID;
-        new BannerView(adUnitId).LoadAd();
+        new BannerView(adMobBannerID).LoadAd();
     }
     private void RequestInterstitial()
     {
-        string adUnitId = adMobInterstitialID;
-        new InterstitialAd(adUnitId).LoadAd();
+        new InterstitialAd(adMobInterstitialID).LoadAd();
     }
     public void showChartboostInterstitial()
     {
